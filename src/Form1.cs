@@ -16,6 +16,112 @@ namespace BrinoNex
 {
 	public partial class Form1 : System.Windows.Forms.Form
 	{
+		string Benutzer_Name = "";
+		string Benutzer_Strasse = "";
+		string Benutzer_Ort = "";
+		string Benutzer_Tel = "";
+		string Benutzer_Email = "";
+		string DatenBankInfotxt = "";
+		string DB_Version = "1.0";
+		RegistryKey myKey;
+		Color csok;
+		Color cob;
+		Color cof;
+		bool localweb = false;
+		int NoScalePic = 0;
+		int MaxBytePic = 0;
+		ISBNCheck meISBNCheck = new ISBNCheck();
+		SQLStream sQLStream = new SQLStream();
+		BrinoNexDataSet.serienDataTable tblSerie;
+		BrinoNexDataSet.serien1DataTable tblSerie1;
+		BrinoNexDataSet.bandDataTable tblBand;
+		BrinoNexDataSet.bandRow aktivrow2;
+		FRMInfo2 SQLWait;
+		ODBCStruct[] ODBCString = new ODBCStruct[20];
+		char[] RahmenChar = { '┌', '┐', '└', '┘', '├', '─', '┼', '┤', '│' };
+
+		struct ODBCStruct
+		{
+			public string bez;
+			public string value;
+		}
+
+		struct ColParameter
+		{
+			public string name;
+			public long breite;
+		}
+
+		public Form1()
+		{
+			InitializeComponent();
+			cob = Color.FromArgb(255, 67, 78, 84);
+			cof = Color.FromArgb(255, 191, 205, 219);
+			csok = Color.FromArgb(255, 100, 100, 100);
+			// null when the App key is missing; SubKeyExist guards every use.
+			myKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\BrinoNex\App", true);
+			if (myKey != null)
+			{
+				NoScalePic = System.Convert.ToInt32(myKey.GetValue("NoScalePic", 0).ToString());
+				MaxBytePic = System.Convert.ToInt32(myKey.GetValue("MaxBytePic", 0).ToString());
+			}
+			// Closed by MakeInfoBox at the end of the start-up.
+			SQLWait = new FRMInfo2();
+			SQLWait.Left = this.Left + this.Width / 2 - SQLWait.Width / 2;
+			SQLWait.Top = this.Top + this.Height / 2 - SQLWait.Height / 2;
+			SQLWait.TopMost = true;
+			SQLWait.Show();
+			SQLWait.Refresh();
+			SetFocusColors(this);
+			ISBN.edit.KeyUp += ISBN_edit_KeyUp;
+			EDatum.edit.KeyUp += ISBN_EDatum_KeyUp;
+			Autor.AutoCompleteCustomSource.AddRange(GetAutoren());
+			SerieAuswahl_ListFill(-1);
+			SqlAbfragen_ListFill();
+			Status_ListFill(-1);
+			SerienDealer.SelectedIndex = 0;
+			SerienDealer_Tab5.SelectedIndex = 0;
+			Bestellung_ListFill();
+			SerienCombo.Unterform = new FrmLookup("serien", "name") { dbcom = SerienCombo, frm1 = this };
+			Kategorie.Unterform = new FrmLookup("tblkategorie", "name") { dbcom = Kategorie, frm1 = this };
+			Format.Unterform = new FrmLookup("cover", "name") { dbcom = Format, frm1 = this };
+			Verlag.Unterform = new FrmLookup("verlage", "name") { dbcom = Verlag, frm1 = this };
+			Zustand.Unterform = new FrmLookup("zustandstabelle", "name") { dbcom = Zustand, frm1 = this };
+			Sprache.Unterform = new FrmLookup("bandsprache", "name") { dbcom = Sprache, frm1 = this };
+			Status.Unterform = new FrmLookup("status", "name") { dbcom = Status, frm1 = this };
+			Genre.Unterform = new FrmLookup("tblgenre", "name") { dbcom = Genre, frm1 = this };
+			LagerOrt.Unterform = new FrmLookup("lagerort", "ort") { dbcom = LagerOrt, frm1 = this };
+			MakeInfoBox();
+		}
+
+		/// <summary>
+		/// Gives the plain TextBox, ListBox and ComboBox controls the focus colours. DBText, DBCombo
+		/// and DBPic colour their own boxes, and the DataRepeaters' items are left alone.
+		/// </summary>
+		private void SetFocusColors(Control parent)
+		{
+			foreach (Control ctl in parent.Controls)
+			{
+				if (ctl is DBText || ctl is DBCombo || ctl is DBPic || ctl is DataRepeater)
+					continue;
+				if (ctl is TextBox)
+				{
+					ctl.GotFocus += ControlsText_GotFocus;
+					ctl.LostFocus += ControlsText_LostFocus;
+				}
+				else if (ctl is ListBox)
+				{
+					ctl.GotFocus += ControlsList_GotFocus;
+					ctl.LostFocus += ControlsList_LostFocus;
+				}
+				else if (ctl is ComboBox)
+				{
+					ctl.GotFocus += ControlsCombo_GotFocus;
+					ctl.LostFocus += ControlsCombo_LostFocus;
+				}
+				SetFocusColors(ctl);
+			}
+		}
 		
 		private void MakeInfoBox()
 		{

@@ -1,0 +1,81 @@
+namespace BrinoNex.BrinoNexDataSetTableAdapters {
+    public class DataTable21TableAdapter : global::System.ComponentModel.Component {
+
+        private global::System.Data.Odbc.OdbcDataAdapter _adapter;
+
+        private global::System.Data.Odbc.OdbcConnection _connection;
+
+        private global::System.Data.Odbc.OdbcCommand[] _commandCollection;
+
+        public DataTable21TableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        protected internal global::System.Data.Odbc.OdbcDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this.InitAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        internal global::System.Data.Odbc.OdbcConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this.InitConnection();
+                }
+                return this._connection;
+            }
+        }
+
+        protected global::System.Data.Odbc.OdbcCommand[] CommandCollection {
+            get {
+                if ((this._commandCollection == null)) {
+                    this.InitCommandCollection();
+                }
+                return this._commandCollection;
+            }
+        }
+
+        public bool ClearBeforeFill { get; set; }
+
+        private void InitAdapter() {
+            this._adapter = new global::System.Data.Odbc.OdbcDataAdapter();
+            global::System.Data.Common.DataTableMapping tableMapping = new global::System.Data.Common.DataTableMapping();
+            tableMapping.SourceTable = "Table";
+            tableMapping.DataSetTable = "DataTable21";
+            tableMapping.ColumnMappings.Add("ID", "ID");
+            tableMapping.ColumnMappings.Add("titel", "titel");
+            tableMapping.ColumnMappings.Add("untertitel", "untertitel");
+            tableMapping.ColumnMappings.Add("bandnummer", "bandnummer");
+            tableMapping.ColumnMappings.Add("name", "name");
+            tableMapping.ColumnMappings.Add("Expr1", "Expr1");
+            tableMapping.ColumnMappings.Add("preis", "preis");
+            this._adapter.TableMappings.Add(tableMapping);
+        }
+
+        private void InitConnection() {
+            this._connection = new global::System.Data.Odbc.OdbcConnection();
+            this._connection.ConnectionString = global::BrinoNex.Properties.Settings.Default.ConnectionString;
+        }
+
+        private void InitCommandCollection() {
+            this._commandCollection = new global::System.Data.Odbc.OdbcCommand[1];
+            this._commandCollection[0] = new global::System.Data.Odbc.OdbcCommand();
+            this._commandCollection[0].Connection = this.Connection;
+            this._commandCollection[0].CommandText = "SELECT band.ID, band.titel, band.untertitel, band.bandnummer, serien.name, status.name AS Expr1, band.preis FROM band INNER JOIN serien ON band.titel = serien.ID INNER JOIN status ON band.status = status.ID WHERE band.dealer = ? ORDER BY serien.name, band.bandnummer";
+            this._commandCollection[0].Parameters.Add(new global::System.Data.Odbc.OdbcParameter("dealer", global::System.Data.Odbc.OdbcType.Int, 0, "dealer"));
+        }
+
+        public virtual int Fill(BrinoNexDataSet.DataTable21DataTable dataTable, int dealer) {
+            this.Adapter.SelectCommand = this.CommandCollection[0];
+            this.Adapter.SelectCommand.Parameters[0].Value = ((object)(dealer));
+            if ((this.ClearBeforeFill == true)) {
+                dataTable.Clear();
+            }
+            int returnValue = this.Adapter.Fill(dataTable);
+            return returnValue;
+        }
+    }
+}
