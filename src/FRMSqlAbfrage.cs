@@ -72,8 +72,6 @@ namespace BrinoNex
         {
             if (Abfragen.SelectedValue == null)
                 return;
-            if (MessageBox.Show("Abfrage \"" + Abfragen.Text + "\" löschen?", "Löschen", MessageBoxButtons.YesNo) != DialogResult.Yes)
-                return;
             Ausfuehren("DELETE FROM sqlstream WHERE ID = ?", Convert.ToInt32(Abfragen.SelectedValue));
             Abfragen_ListFill(-1);
         }

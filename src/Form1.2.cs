@@ -399,7 +399,7 @@ namespace BrinoNex
 
             TabControl1.TabPages[6].Text = "NoPage";
 
-            string tmpstring = "";
+            string tmpstring = "0";
             if (SubKeyExist("SOFTWARE\\BrinoNex\\App"))
                 tmpstring = myKey.GetValue("LocalWeb", 0).ToString();
 

@@ -487,7 +487,7 @@ namespace BrinoNex
 			this.label2.Name = "label2";
 			this.label2.Size = new Size(64, 13);
 			this.label2.Text = "Neue Serie";
-			this.serienNameTextBox.DataBindings.Add(new Binding("Text", this.serien1BindingSource, "name", true));
+			this.serienNameTextBox.DataBindings.Add(new Binding("Text", this.serien1BindingSource, "name", true, DataSourceUpdateMode.OnPropertyChanged));
 			this.serienNameTextBox.Location = new Point(80, 31);
 			this.serienNameTextBox.Name = "serienNameTextBox";
 			this.serienNameTextBox.Size = new Size(384, 20);
@@ -866,6 +866,7 @@ namespace BrinoNex
 			this.label28.Text = "Untertitel";
 			this.Untertitel_txt.Location = new Point(100, 8);
 			this.Untertitel_txt.Name = "Untertitel_txt";
+			this.Untertitel_txt.Text = "%";
 			this.Untertitel_txt.Size = new Size(294, 20);
 			this.Untertitel_txt.KeyPress += new KeyPressEventHandler(this.Untertitel_txt_KeyPress);
 			this.label29.AutoSize = true;
@@ -875,6 +876,7 @@ namespace BrinoNex
 			this.label29.Text = "Serie";
 			this.Serie_txt.Location = new Point(100, 34);
 			this.Serie_txt.Name = "Serie_txt";
+			this.Serie_txt.Text = "%";
 			this.Serie_txt.Size = new Size(294, 20);
 			this.Serie_txt.KeyPress += new KeyPressEventHandler(this.Serie_txt_KeyPress);
 			this.label30.AutoSize = true;
@@ -884,6 +886,7 @@ namespace BrinoNex
 			this.label30.Text = "Autor";
 			this.Autor_txt.Location = new Point(100, 60);
 			this.Autor_txt.Name = "Autor_txt";
+			this.Autor_txt.Text = "%";
 			this.Autor_txt.Size = new Size(294, 20);
 			this.Autor_txt.KeyPress += new KeyPressEventHandler(this.Autor_txt_KeyPress);
 			this.label31.AutoSize = true;
@@ -893,6 +896,7 @@ namespace BrinoNex
 			this.label31.Text = "Verlag";
 			this.Verlag_txt.Location = new Point(100, 86);
 			this.Verlag_txt.Name = "Verlag_txt";
+			this.Verlag_txt.Text = "%";
 			this.Verlag_txt.Size = new Size(294, 20);
 			this.Verlag_txt.KeyPress += new KeyPressEventHandler(this.Verlag_txt_KeyPress);
 			this.label32.AutoSize = true;
@@ -1190,6 +1194,7 @@ namespace BrinoNex
 			this.label44.Text = "Untertitel";
 			this.Untertitel_txt_Tab5.Location = new Point(340, 8);
 			this.Untertitel_txt_Tab5.Name = "Untertitel_txt_Tab5";
+			this.Untertitel_txt_Tab5.Text = "%";
 			this.Untertitel_txt_Tab5.Size = new Size(150, 20);
 			this.Untertitel_txt_Tab5.KeyPress += new KeyPressEventHandler(this.Untertitel_txt_Tab5_KeyPress);
 			this.label45.AutoSize = true;
@@ -1199,6 +1204,7 @@ namespace BrinoNex
 			this.label45.Text = "Serie";
 			this.Serie_txt_Tab5.Location = new Point(540, 8);
 			this.Serie_txt_Tab5.Name = "Serie_txt_Tab5";
+			this.Serie_txt_Tab5.Text = "%";
 			this.Serie_txt_Tab5.Size = new Size(212, 20);
 			this.Serie_txt_Tab5.KeyPress += new KeyPressEventHandler(this.Serie_txt_Tab5_KeyPress);
 			this.label46.AutoSize = true;

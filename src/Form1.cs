@@ -226,9 +226,11 @@ namespace BrinoNex
 			InfoBox.Items.Add("Anzahl von Serien..............: " + anzSerie.ToString());
 			InfoBox.Items.Add("  ");
 			anzODBC = ODBCList();
+			string vorlage = new string(dest);
 			foreach (BrinoNexDataSet.statusRow dr in bands.Rows)
 			{
 				dp = dr.name;
+				dest = vorlage.ToCharArray();
 				// Each status name overwrites the template from index 18, right after "Anzahl von
 				// Bänden ", in place of the dots. A name longer than the characters left after
 				// index 18 makes CopyTo throw.
@@ -239,10 +241,11 @@ namespace BrinoNex
 			}
 			InfoBox.Items.Add("  ");
 			bez = "GesamtKosten ..................: ";
-			dest = bez.ToCharArray();
+			vorlage = bez;
 			foreach (BrinoNexDataSet.statusRow dr in bands.Rows)
 			{
 				dp = dr.name;
+				dest = vorlage.ToCharArray();
 				// This is the same overlay from index 13, right after "GesamtKosten ". For
 				// example, "neu" turns "GesamtKosten ......" into "GesamtKosten neu...", followed
 				// by Expr2.

@@ -68,8 +68,6 @@ namespace BrinoNex
         {
             if (Lieferanten.SelectedValue == null)
                 return;
-            if (MessageBox.Show("Lieferant \"" + Lieferanten.Text + "\" löschen?", "Löschen", MessageBoxButtons.YesNo) != DialogResult.Yes)
-                return;
             Ausfuehren("DELETE FROM lieferanten WHERE ID = ?", Convert.ToInt32(Lieferanten.SelectedValue));
             Lieferanten_ListFill(-1);
         }

@@ -1,9 +1,11 @@
 using System;
 using System.Data;
 using System.Data.Odbc;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Microsoft.VisualBasic.PowerPacks;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -38,7 +40,7 @@ namespace BrinoNex.Tests
 				"DELETE FROM tblgenre WHERE ID > 1", "UPDATE tblgenre SET name = 'unbekannt'",
 				"UPDATE Variable SET val = ''",
 				"INSERT INTO serien (ID, name, anzahl, dealer, SerienLieferant) VALUES (1, 'Alpha', 3, 1, 'Buchladen'), (2, 'Beta', 2, 2, 'Comicshop')",
-				"INSERT INTO verlage (ID, name, link) VALUES (2, 'Nordverlag', 'https://nordverlag.example/')",
+				"INSERT INTO verlage (ID, name, link) VALUES (2, 'Nordverlag', 'https://nordverlag.example/'), (3, 'Altverlag', 'https://altverlag.example/')",
 				"INSERT INTO lieferanten (ID, name, link) VALUES (1, 'Buchladen', 'https://buchladen.example/')",
 				"INSERT INTO bestellungen (ID, name, lieferant, LieferantName) VALUES (2, 'Herbst', 1, 'Buchladen')",
 				"INSERT INTO band (ID, titel, untertitel, bandnummer, status, jahr, autor, verlagid, preis, dealer, ISBN) VALUES " +
@@ -92,12 +94,13 @@ namespace BrinoNex.Tests
 		}
 
 		/// <summary>Acts on the next window of type T as soon as it is open (also inside ShowDialog).</summary>
-		protected static void WhenOpen<T>(Action<T> act) where T : Form
+		protected static void WhenOpen<T>(Action<T> act, string typeName = null) where T : Form
 		{
 			var timer = new Timer { Interval = 50 };
 			timer.Tick += delegate
 			{
-				T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+				T dlg = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible && !(f is Form1)
+					&& (typeName == null || f.GetType().Name.Contains(typeName)));
 				if (dlg == null)
 					return;
 				timer.Stop();
@@ -105,6 +108,46 @@ namespace BrinoNex.Tests
 				act(dlg);
 			};
 			timer.Start();
+		}
+
+		/// <summary>Closes the next message box and hands on its text.</summary>
+		protected static void CloseMessageBox(Action<string> text = null)
+		{
+			WhenOpen<Form>(f =>
+			{
+				if (text != null)
+					text(string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+				f.Close();
+			}, "MessageBox");
+		}
+
+		/// <summary>Makes item i of a repeater current, as a click on it does.</summary>
+		protected static void Pick(DataRepeater rep, int i)
+		{
+			Control item = rep.Controls.OfType<DataRepeaterItem>().ElementAt(i);
+			typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+				.Invoke(item, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 1, 1, 0) });
+		}
+
+		/// <summary>Raises a protected On... event method of a control, as the user's action does.</summary>
+		protected static void Raise(Control c, string method, EventArgs e)
+		{
+			typeof(Control).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { e.GetType() }, null)
+				.Invoke(c, new object[] { e });
+			Application.DoEvents();
+		}
+
+		protected static Color Shadow(Control dbControl)
+		{
+			return ((Panel)dbControl.GetType().GetField("schatten", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dbControl)).BackColor;
+		}
+
+		protected void Restart()
+		{
+			F.Dispose();
+			F = new Form1();
+			F.Show();
+			Application.DoEvents();
 		}
 
 		protected static TC Ctl<TC>(Control parent, string name) where TC : Control
