@@ -71,7 +71,6 @@ namespace BrinoNex.BrinoNexDataSetTableAdapters {
             tableMapping.ColumnMappings.Add("artikelnum", "artikelnum");
             tableMapping.ColumnMappings.Add("orginalnum", "orginalnum");
             tableMapping.ColumnMappings.Add("pic", "pic");
-            tableMapping.ColumnMappings.Add("timestamp", "timestamp");
             this._adapter.TableMappings.Add(tableMapping);
             this._adapter.DeleteCommand = new global::System.Data.Odbc.OdbcCommand();
             this._adapter.DeleteCommand.Connection = this.Connection;
@@ -145,14 +144,14 @@ namespace BrinoNex.BrinoNexDataSetTableAdapters {
             this._commandCollection = new global::System.Data.Odbc.OdbcCommand[3];
             this._commandCollection[0] = new global::System.Data.Odbc.OdbcCommand();
             this._commandCollection[0].Connection = this.Connection;
-            this._commandCollection[0].CommandText = "SELECT ID, status, titel, untertitel, sprache, jahr, auflage, autor, verlagid, bandnummer, format, kategorie, genre, zustand, einband, dealer, bemerkung, Land, cover, ISBN, lagerort, preis, lieferant, artikelnum, orginalnum, pic, `timestamp` FROM band WHERE ID = ?";
+            this._commandCollection[0].CommandText = "SELECT ID, status, titel, untertitel, sprache, jahr, auflage, autor, verlagid, bandnummer, format, kategorie, genre, zustand, einband, dealer, bemerkung, Land, cover, ISBN, lagerort, preis, lieferant, artikelnum, orginalnum, pic FROM band WHERE ID = ?";
             this._commandCollection[0].Parameters.Add(new global::System.Data.Odbc.OdbcParameter("ID", global::System.Data.Odbc.OdbcType.Int, 0, "ID"));
             this._commandCollection[1] = new global::System.Data.Odbc.OdbcCommand();
             this._commandCollection[1].Connection = this.Connection;
             this._commandCollection[1].CommandText = "SELECT ID FROM band";
             this._commandCollection[2] = new global::System.Data.Odbc.OdbcCommand();
             this._commandCollection[2].Connection = this.Connection;
-            this._commandCollection[2].CommandText = "SELECT ID, status, titel, untertitel, sprache, jahr, auflage, autor, verlagid, bandnummer, format, kategorie, genre, zustand, einband, dealer, bemerkung, Land, cover, ISBN, lagerort, preis, lieferant, artikelnum, orginalnum, `timestamp` FROM band";
+            this._commandCollection[2].CommandText = "SELECT ID, status, titel, untertitel, sprache, jahr, auflage, autor, verlagid, bandnummer, format, kategorie, genre, zustand, einband, dealer, bemerkung, Land, cover, ISBN, lagerort, preis, lieferant, artikelnum, orginalnum FROM band";
         }
 
         public virtual BrinoNexDataSet.bandDataTable GetData(int ID) {
