@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Odbc;
 using System.Windows.Forms;
 
 namespace BrinoNex
@@ -29,20 +28,6 @@ namespace BrinoNex
                 Abfragen.SelectedValue = id;
         }
 
-        /// <summary>
-        /// Runs one statement through the data source, the values bound to its ? in order.
-        /// </summary>
-        private void Ausfuehren(string sql, params object[] werte)
-        {
-            OdbcConnection verbindung = new OdbcConnection("dsn=BrinoNex");
-            OdbcCommand befehl = new OdbcCommand(sql, verbindung);
-            foreach (object wert in werte)
-                befehl.Parameters.AddWithValue("?", wert);
-            verbindung.Open();
-            befehl.ExecuteNonQuery();
-            verbindung.Close();
-        }
-
         private void Abfragen_SelectedIndexChanged(object sender, EventArgs e)
         {
             DataRowView zeile = Abfragen.SelectedItem as DataRowView;
@@ -55,7 +40,7 @@ namespace BrinoNex
 
         private void Neu_Click(object sender, EventArgs e)
         {
-            Ausfuehren("INSERT INTO sqlstream (name, beschreibung, stream) VALUES (?, ?, ?)", Name_txt.Text, Beschreibung_txt.Text, Stream_txt.Text);
+            FrmLieferant.Ausfuehren("INSERT INTO sqlstream (name, beschreibung, stream) VALUES (?, ?, ?)", Name_txt.Text, Beschreibung_txt.Text, Stream_txt.Text);
             Abfragen_ListFill(-1);
         }
 
@@ -64,7 +49,7 @@ namespace BrinoNex
             if (Abfragen.SelectedValue == null)
                 return;
             int id = Convert.ToInt32(Abfragen.SelectedValue);
-            Ausfuehren("UPDATE sqlstream SET name = ?, beschreibung = ?, stream = ? WHERE ID = ?", Name_txt.Text, Beschreibung_txt.Text, Stream_txt.Text, id);
+            FrmLieferant.Ausfuehren("UPDATE sqlstream SET name = ?, beschreibung = ?, stream = ? WHERE ID = ?", Name_txt.Text, Beschreibung_txt.Text, Stream_txt.Text, id);
             Abfragen_ListFill(id);
         }
 
@@ -72,7 +57,7 @@ namespace BrinoNex
         {
             if (Abfragen.SelectedValue == null)
                 return;
-            Ausfuehren("DELETE FROM sqlstream WHERE ID = ?", Convert.ToInt32(Abfragen.SelectedValue));
+            FrmLieferant.Ausfuehren("DELETE FROM sqlstream WHERE ID = ?", Convert.ToInt32(Abfragen.SelectedValue));
             Abfragen_ListFill(-1);
         }
     }

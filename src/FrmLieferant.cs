@@ -27,9 +27,10 @@ namespace BrinoNex
         }
 
         /// <summary>
-        /// Runs one statement through the data source, the values bound to its ? in order.
+        /// Runs one statement through the data source, the values bound to its ? in order; the
+        /// saved-query window writes through it too.
         /// </summary>
-        private void Ausfuehren(string sql, params object[] werte)
+        internal static void Ausfuehren(string sql, params object[] werte)
         {
             OdbcConnection verbindung = new OdbcConnection("dsn=BrinoNex");
             OdbcCommand befehl = new OdbcCommand(sql, verbindung);
