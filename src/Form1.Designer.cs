@@ -1578,6 +1578,8 @@ namespace BrinoNex
 			this.bindingNavigatorAddNewItem.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			this.bindingNavigatorAddNewItem.Name = "bindingNavigatorAddNewItem";
 			this.bindingNavigatorAddNewItem.Text = "Neu";
+			// Mono's BindingSource.AddNew stays on the current series; the new one is shown as on Windows.
+			this.bindingNavigatorAddNewItem.Click += delegate { this.serien1BindingSource.MoveLast(); };
 			this.bindingNavigatorDeleteItem.DisplayStyle = ToolStripItemDisplayStyle.Text;
 			this.bindingNavigatorDeleteItem.Name = "bindingNavigatorDeleteItem";
 			this.bindingNavigatorDeleteItem.Text = "Löschen";

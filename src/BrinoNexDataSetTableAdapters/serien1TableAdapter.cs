@@ -61,6 +61,14 @@ namespace BrinoNex.BrinoNexDataSetTableAdapters {
             this._adapter.UpdateCommand.CommandText = "UPDATE serien SET name = ? WHERE ID = ?";
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.Odbc.OdbcParameter("name", global::System.Data.Odbc.OdbcType.NVarChar, 0, "name"));
             this._adapter.UpdateCommand.Parameters.Add(new global::System.Data.Odbc.OdbcParameter("Original_ID", global::System.Data.Odbc.OdbcType.Int, 0, global::System.Data.ParameterDirection.Input, 0, 0, "ID", global::System.Data.DataRowVersion.Original, false, null));
+            this._adapter.RowUpdated += new global::System.Data.Odbc.OdbcRowUpdatedEventHandler(this.Adapter_RowUpdated);
+        }
+
+        // An inserted row takes the ID that the database gave it, so a later save updates that row.
+        private void Adapter_RowUpdated(object sender, global::System.Data.Odbc.OdbcRowUpdatedEventArgs e) {
+            if (((e.StatementType == global::System.Data.StatementType.Insert) && (e.Status == global::System.Data.UpdateStatus.Continue))) {
+                e.Row["ID"] = global::System.Convert.ToInt32(new global::System.Data.Odbc.OdbcCommand("SELECT LAST_INSERT_ID()", this.Connection).ExecuteScalar());
+            }
         }
 
         private void InitConnection() {

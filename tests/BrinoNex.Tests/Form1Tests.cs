@@ -187,12 +187,21 @@ namespace BrinoNex.Tests
 		public void SeriesAddedWithNavigatorAppearsAfterFilter()
 		{
 			Tab(1);
-			Get<BindingNavigator>("serien1BindingNavigator").AddNewItem.PerformClick();
-			Get<TextBox>("serienNameTextBox").Text = "Gamma";
-			Get<ToolStripButton>("serien1BindingNavigatorSaveItem").PerformClick();
-			Assert.Equal(1, Db.Int("SELECT COUNT(*) FROM serien WHERE name = 'Gamma'"));
+			BindingNavigator nav = Get<BindingNavigator>("serien1BindingNavigator");
+			Action<ToolStripItem, string> save = (item, name) =>
+			{
+				item.PerformClick();
+				Get<TextBox>("serienNameTextBox").Text = name;
+				Get<ToolStripButton>("serien1BindingNavigatorSaveItem").PerformClick();
+			};
+			save(nav.AddNewItem, "Gamma");
+			save(nav.AddNewItem, "Delta");
+			save(nav.MoveFirstItem, "Gamma neu");
+			Assert.Equal(1, Db.Int("SELECT COUNT(*) FROM serien WHERE name = 'Gamma neu'"));
+			Assert.Equal(1, Db.Int("SELECT COUNT(*) FROM serien WHERE name = 'Delta'"));
+			Assert.Equal(4, Db.Int("SELECT COUNT(*) FROM serien"));
 			ChooseSeries("G%");
-			Assert.Equal(new[] { "Gamma" }, Items(Get<ListBox>("ListBox1")));
+			Assert.Equal(new[] { "Gamma neu" }, Items(Get<ListBox>("ListBox1")));
 		}
 
 		DataRepeater Search(string serie, int dealer, string von = null, string bis = null)
