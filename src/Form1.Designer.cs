@@ -1681,7 +1681,7 @@ namespace BrinoNex
 			{
 				foreach (string zeile in TerminalIn.Lines)
 				{
-					sql += zeile;
+					sql += zeile + " ";
 				}
 				sqlOk = sQLStream.ControllSqlStream(ref sql, this);
 				if (sqlOk)

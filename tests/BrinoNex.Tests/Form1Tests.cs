@@ -324,6 +324,8 @@ namespace BrinoNex.Tests
 		{
 			string[] lines = RunSql("SELECT name FROM serien ORDER BY name").Split(new[] { "\r\n" }, StringSplitOptions.None);
 			Assert.Equal(new[] { "│ name  ", "├──────┤", "│ Alpha ", "│ Beta  " }, lines.Take(4));
+			lines = RunSql("SELECT serien.SerienLieferant\r\nFROM serien ORDER BY name").Split(new[] { "\r\n" }, StringSplitOptions.None);
+			Assert.Equal(new[] { "│ SerienLieferant ", "├────────────────┤", "│ Buchladen       ", "│ Comicshop       " }, lines.Take(4));
 
 			RunSql("DELETE FROM serien");
 			Assert.Equal(Color.FromArgb(255, 128, 0, 0), Get<Panel>("panel7").BackColor);
