@@ -16,7 +16,7 @@ namespace BrinoNex
     {
         /// <summary>
         /// Saves the volume on the edit tab. textBox13 holds the volume id; a value below 1 means a
-        /// new row, otherwise the single row already loaded into tblBand is edited. Quelle is set
+        /// new row, otherwise that volume is loaded into tblBand again and edited. Quelle is set
         /// before each field is read, so the catch block can mark the control whose value failed.
         /// </summary>
         private void button5_Click(object sender, System.EventArgs e)
@@ -58,8 +58,9 @@ namespace BrinoNex
             }
             else
             {
-                // Rows[0] relies on tblBand holding exactly the one volume that GetData(id) loaded
-                // when it was opened in GoToBand or from a repeater button.
+                // Other tabs load other volumes into tblBand, so the volume of textBox13 is loaded
+                // again.
+                tblBand = bandTableAdapter1.GetData(number);
                 tmpDataRow = tblBand.Rows[0];
                 BrinoNexDataSet.BeginInit();
             }
@@ -359,7 +360,7 @@ namespace BrinoNex
         }
 
         /// <summary>
-        /// Deletes the loaded volume only when textBox13 holds a positive id. AcceptChanges clears
+        /// Deletes the volume of textBox13 only when it holds a positive id. AcceptChanges clears
         /// the row states of the whole dataset after the update.
         /// </summary>
         private void button9_Click(object sender, System.EventArgs e)
@@ -374,6 +375,7 @@ namespace BrinoNex
             number = int.Parse(textBox13.Text);
             if (number > 0)
             {
+                tblBand = bandTableAdapter1.GetData(number);
                 tmpDataRow = tblBand.Rows[0];
                 tmpDataRow.Delete();
                 this.Validate();
@@ -1017,8 +1019,8 @@ namespace BrinoNex
         }
 
         /// <summary>
-        /// Deletes the selected order only when its number is above 1 and its repeater lists no
-        /// volumes. ItemCount is turned into liefer via a string round trip.
+        /// Deletes the selected order only when its number is above 1 and its repeater, drawn again
+        /// from the database, lists no volumes. ItemCount is turned into liefer via a string round trip.
         /// </summary>
         private void button14_Click(object sender, System.EventArgs e)
         {
@@ -1028,6 +1030,7 @@ namespace BrinoNex
             int Updated;
             int liefer = 1;
 
+            MakedataRepeaterBestellung();
             liefer = int.Parse(dataRepeaterBestellung.ItemCount.ToString());
 
             number = int.Parse(Bestellung.SelectedValue.ToString());

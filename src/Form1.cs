@@ -922,8 +922,8 @@ namespace BrinoNex
             dbPic1_Tab6.Image = null;
 			try
 			{
-				// This replaces the shared tblBand field, so code that reads tblBand afterwards
-				// sees the volume shown on tab 6.
+				// This replaces the shared tblBand field; Speichern and Löschen on tab 1 load their
+				// volume by textBox13 again.
 				tblBand = bandTableAdapter1.GetData(idband);
 				if (tblBand != null)
 				{

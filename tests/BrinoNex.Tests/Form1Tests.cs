@@ -282,6 +282,24 @@ namespace BrinoNex.Tests
 		}
 
 		[Fact]
+		public void EmptyOrderFilledFromSearchIsNotDeleted()
+		{
+			Db.Scalar("UPDATE band SET dealer = 1 WHERE ID = 3");
+			ChooseOrder(2);
+			Search("%Alpha%", 0, "1.1.2002", "31.12.2004");
+			WhenOpen<FrmBestellungen>(d =>
+			{
+				Ctl<ListBox>(d, "Bestellungen").SelectedValue = 2;
+				Ctl<Button>(d, "Uebernehmen").PerformClick();
+			});
+			Click("button12");
+			Tab(4);
+			Click("button14");
+			Assert.Equal(1, Db.Int("SELECT COUNT(*) FROM bestellungen WHERE ID = 2"));
+			Assert.Equal(1, Db.Int("SELECT COUNT(*) FROM band WHERE ID = 2 AND dealer = 2 AND status = 6"));
+		}
+
+		[Fact]
 		public void OrderTabOpensVolumeOnEditTab()
 		{
 			ChooseOrder(2);
@@ -309,6 +327,28 @@ namespace BrinoNex.Tests
 			Raise(tree, "OnDoubleClick", EventArgs.Empty);
 			Assert.Equal(1, Get<TabControl>("TabControl1").SelectedIndex);
 			Assert.Equal("Der Anfang", Get<DBText>("Untertitel").Text);
+		}
+
+		[Fact]
+		public void SaveAndDeleteActOnOpenVolumeAfterTreeSelection()
+		{
+			ChooseSeries("Alpha");
+			ChooseVolume("Das Ende");
+			Tab(5);
+			Raise(Get<TabControl>("TabControl1"), "OnClick", EventArgs.Empty);
+			TreeView tree = Get<TreeView>("treeView1");
+			tree.SelectedNode = tree.Nodes[0].Nodes[0];
+			Tab(1);
+			Get<DBText>("Bemerkung").Text = "signiert";
+			Click("button5");
+			Assert.Equal("signiert", Db.Scalar("SELECT bemerkung FROM band WHERE ID = 3"));
+			Assert.Equal(1, Db.Int("SELECT COUNT(*) FROM band WHERE ID = 1 AND untertitel = 'Der Anfang' AND ISBN = '9783161484100' AND preis = 10"));
+
+			tree.SelectedNode = tree.Nodes[0].Nodes[1];
+			Tab(1);
+			Click("button9");
+			Assert.Equal(0, Db.Int("SELECT COUNT(*) FROM band WHERE ID = 3"));
+			Assert.Equal(3, Db.Int("SELECT COUNT(*) FROM band"));
 		}
 
 		string RunSql(string sql)
