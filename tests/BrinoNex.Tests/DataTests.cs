@@ -97,6 +97,9 @@ namespace BrinoNex.Tests
 			r["pic"] = DBNull.Value;
 			a.Update(r);
 			Assert.Equal(DBNull.Value, Db.Scalar("SELECT pic FROM band WHERE ID = ? AND untertitel = 'Zweiter Comic, neu'", id));
+			// saved again unchanged (Speichern without an edit): the row still counts as found
+			r["untertitel"] = "Zweiter Comic, neu";
+			Assert.Equal(1, a.Update(r));
 			r.Delete();
 			a.Update(read);
 			Assert.Equal(0, Db.Int("SELECT COUNT(*) FROM band WHERE ID = ?", id));
