@@ -217,6 +217,17 @@ namespace BrinoNex.Tests
 			return Get<DataRepeater>("dataRepeater2");
 		}
 
+		/// <summary>"in Bestellung" on the search tab, answering the order window with the given order.</summary>
+		void PutSearchResultInOrder(int order)
+		{
+			WhenOpen<FrmBestellungen>(d =>
+			{
+				Ctl<ListBox>(d, "Bestellungen").SelectedValue = order;
+				Ctl<Button>(d, "Uebernehmen").PerformClick();
+			});
+			Click("button12");
+		}
+
 		[Fact]
 		public void SearchFiltersAndOpensOrOrdersResult()
 		{
@@ -235,12 +246,7 @@ namespace BrinoNex.Tests
 			Assert.Equal("Die Mitte", Get<DBText>("Untertitel").Text);
 
 			Search("%Alpha%", 0, "1.1.2002", "31.12.2004");
-			WhenOpen<FrmBestellungen>(d =>
-			{
-				Ctl<ListBox>(d, "Bestellungen").SelectedValue = 2;
-				Ctl<Button>(d, "Uebernehmen").PerformClick();
-			});
-			Click("button12");
+			PutSearchResultInOrder(2);
 			Assert.Equal(1, Db.Int("SELECT COUNT(*) FROM band WHERE ID = 2 AND dealer = 2 AND status = 6"));
 		}
 
@@ -287,12 +293,7 @@ namespace BrinoNex.Tests
 			Db.Scalar("UPDATE band SET dealer = 1 WHERE ID = 3");
 			ChooseOrder(2);
 			Search("%Alpha%", 0, "1.1.2002", "31.12.2004");
-			WhenOpen<FrmBestellungen>(d =>
-			{
-				Ctl<ListBox>(d, "Bestellungen").SelectedValue = 2;
-				Ctl<Button>(d, "Uebernehmen").PerformClick();
-			});
-			Click("button12");
+			PutSearchResultInOrder(2);
 			Tab(4);
 			Click("button14");
 			Assert.Equal(1, Db.Int("SELECT COUNT(*) FROM bestellungen WHERE ID = 2"));
