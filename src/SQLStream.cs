@@ -19,6 +19,8 @@ namespace BrinoNex
 
             if (ei.bEingabeButton)
                 val = ei.SQL_Input.Text.ToString();
+            else
+                val = "";
         }
 
         public bool ControllSqlStream(ref string str, Form1 frm1)
@@ -51,10 +53,11 @@ namespace BrinoNex
                     ei.FormClosing += new FormClosingEventHandler(sql_Input_FormClosing);
                     ei.TopMost = true;
                     ei.ShowDialog();
+                    ei.Dispose();
 
                     if (val != "")
                     {
-                        strchange = strchange.Replace(words[j].ToString(), val.ToString());
+                        strchange = Regex.Replace(strchange, Regex.Escape(words[j]) + @"(?!\w)", m => val);
                         words[j] = val;
                         str = strchange;
                     }
@@ -64,8 +67,17 @@ namespace BrinoNex
 
 
             // SQL-String auf Sicherheit prüfen 
+            bool text = false;      // ein Text in Hochkommas geht über mehrere Wörter
             for (j = 0; j < words.Length; j++)
             {
+                // Jedes Wort wird geprüft, wie es ausgeführt wird: ein Textteil endet mit seinem
+                // Hochkomma (danach nur ")" oder ";"), andere Wörter tragen außer Buchstaben, Ziffern,
+                // ". ( )" und `Namen` nur Rechenzeichen und ";".
+                bool teil = Regex.IsMatch(words[j], text ? @"^(?:[^'\\]|'')*'[);]*$" : @"^'(?:[^'\\]|'')*(?:'[);]*)?$");
+                if (teil && words[j].Count(c => c == '\'') % 2 == 1)
+                    text = !text;
+                if (!teil && !Regex.IsMatch(words[j], @"^(?:[\w.()*%<>!+;\t-]|`\w+`)*$"))
+                    return false;
                 words[j] = CleanInput(words[j]);
                 bReturn = false;
 
@@ -79,7 +91,7 @@ namespace BrinoNex
                     for (i = 0; i < KeyWord.Length; i++)
                     {
                         char[] charWords = words[j].ToCharArray();
-                        if (words[j].Equals(KeyWord[i]) || charWords[0].ToString() == "'" || charWords[0].ToString() == "(" || charWords[charWords.Length - 1].ToString() == ")" || charWords[charWords.Length - 1].ToString() == "'")
+                        if (words[j].Equals(KeyWord[i]) || teil || charWords[0].ToString() == "(" || charWords[charWords.Length - 1].ToString() == ")")
                         {
                             bReturn = true;
                             break;

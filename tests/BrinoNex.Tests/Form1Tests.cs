@@ -374,6 +374,19 @@ namespace BrinoNex.Tests
 
 			WhenOpen<SQLInput>(d => { d.SQL_Input.Text = "2"; Ctl<Button>(d, "buttonOK").PerformClick(); });
 			Assert.Contains("│ Beta", RunSql("SELECT name FROM serien WHERE ID = @nr"));
+			// a value is checked as it runs: no word after its text, and a cancelled second value is not the first one
+			WhenOpen<SQLInput>(d => { d.SQL_Input.Text = "'Alpha' OR name IN ('Beta')"; Ctl<Button>(d, "buttonOK").PerformClick(); });
+			Assert.Equal("", RunSql("SELECT name FROM serien WHERE name = @n"));
+			WhenOpen<SQLInput>(d =>
+			{
+				d.SQL_Input.Text = "1";
+				WhenOpen<SQLInput>(d2 => Ctl<Button>(d2, "buttonAbbrechen").PerformClick());
+				Ctl<Button>(d, "buttonOK").PerformClick();
+			});
+			Assert.Equal("", RunSql("SELECT name FROM serien WHERE ID = @a OR ID = @b"));
+			// double quotes make a text in MariaDB, so "name" is not the column
+			Assert.Equal("", RunSql("SELECT \"name\" FROM serien"));
+			Assert.Equal(Color.FromArgb(255, 128, 0, 0), Get<Panel>("panel7").BackColor);
 
 			Get<TextBox>("TerminalIn").Text = "SELECT name FROM serien";
 			Get<TextBox>("SqlErgaenzung").Text = " ORDER BY name";
