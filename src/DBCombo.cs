@@ -253,10 +253,8 @@ namespace BrinoNex
 			// Focused, the combo swaps the colors: light background, dark text.
 			edit.BackColor = cof;
 			edit.ForeColor = cob;
-			if (oldvalue!=-1) 
-			{
-				oldvalue = int.Parse(edit.SelectedValue.ToString());
-			}
+			// The baseline is the entry selected on entering the combo, -1 for none.
+			oldvalue = edit.SelectedValue == null ? -1 : int.Parse(edit.SelectedValue.ToString());
 		}
 		
 		// To get the focus action happend - so values will be final

@@ -32,13 +32,15 @@ namespace BrinoNex
         }
 
         /// <summary>
-        /// Always saves as PNG, whatever the source format was. An empty path saves nothing.
+        /// Always saves as PNG, whatever the source format was, and returns true. An empty path
+        /// saves nothing and returns false.
         /// </summary>
         public bool SavePicTo(string value)
         {
             if (value != "")
             {
                 picture.Image.Save(value, ImageFormat.Png);
+                return true;
             }
             return false;
         }
@@ -134,7 +136,8 @@ namespace BrinoNex
             byte[] bmpbytes = new byte[0];
             byte[] bmpafile = {0x42, 0x4D, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x36, 0x00, 0x00, 0x00};
 
-            System.Text.Encoding enc = Encoding.UTF7;
+            // Latin-1 gives one character per byte, so a character index is the byte offset.
+            System.Text.Encoding enc = Encoding.GetEncoding(28591);
             if (dbbytes == null || dbbytes.Length == 0) return dbbytes;
             string dbstring = enc.GetString(dbbytes);
             // Signatures are searched only within the first 300 characters of the decoded text.

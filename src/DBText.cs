@@ -39,7 +39,7 @@ namespace BrinoNex
         }
 
         /// <summary>
-        /// Also empties the baseline oldvalue, so the next leave compares against empty text.
+        /// Also empties the baseline oldvalue.
         /// </summary>
         public void Clear()
         {
@@ -90,6 +90,7 @@ namespace BrinoNex
             string typ;
             DateTime valueDate;
             float valueFloat;
+            double valueDouble;
             int valueInteger;
 
             var svalue = row[va].ToString();
@@ -121,8 +122,8 @@ namespace BrinoNex
                         edit.Text = string.Format("{0:0.00}", valueFloat);
                         break;
                     case "System.Double":
-                        valueFloat = Single.Parse(svalue);
-                        edit.Text = string.Format("{0:0.00}", valueFloat);
+                        valueDouble = Double.Parse(svalue);
+                        edit.Text = string.Format("{0:0.00}", valueDouble);
                         break;
                     case "System.Int32":
                         valueInteger = Int32.Parse(svalue);
@@ -208,8 +209,8 @@ namespace BrinoNex
         {
             edit.BackColor = cof;
             edit.ForeColor = cob;
-            // The baseline is refreshed only when one is already held.
-            if (oldvalue != "") oldvalue = edit.Text; ;
+            // The baseline is the text on entering the field.
+            oldvalue = edit.Text;
         }
 
         /// <summary>

@@ -5,8 +5,9 @@ namespace BrinoNex
     internal class ISBNCheck
     {
         /// <summary>
-        /// Strips everything but digits, then dispatches on length: empty counts as valid, 10 or 13
-        /// digits get their check digit tested, any other length fails.
+        /// Strips everything but digits and a last X (the check digit 10 of an ISBN-10), then
+        /// dispatches on length: empty counts as valid, 10 or 13 characters get their check digit
+        /// tested, any other length fails.
         /// </summary>
         public bool CheckISBN(string value)
         {
@@ -39,7 +40,7 @@ namespace BrinoNex
             {
                 // Null input throws from Regex.Replace; the timeout bounds matching on very long
                 // input.
-                return System.Text.RegularExpressions.Regex.Replace(strIn, "[^0-9]", "", System.Text.RegularExpressions.RegexOptions.None, TimeSpan.FromSeconds(1.5));
+                return System.Text.RegularExpressions.Regex.Replace(strIn, "[^0-9X]|X(?=.*[0-9])", "", System.Text.RegularExpressions.RegexOptions.None, TimeSpan.FromSeconds(1.5));
             }            // If we timeout when replacing, return empty string
             catch (System.Text.RegularExpressions.RegexMatchTimeoutException)
             {
@@ -59,7 +60,7 @@ namespace BrinoNex
             {
                 int j, i;
                 // Weights the first nine digits 1 to 9; the remainder mod 11 must equal the tenth
-                // digit, e.g. 0306406152 sums to 145, and 145 % 11 = 2.
+                // digit, e.g. 0306406152 sums to 145, and 145 % 11 = 2; a remainder of 10 is X.
                 for (i = 1; i <= 9; i++)
                 {
                     strChr = strISBN.Substring(i - 1, 1);
@@ -67,7 +68,7 @@ namespace BrinoNex
                     intSum = intSum + j * i;
                 }
                 intSum = intSum % 11;
-                strChk = intSum.ToString();
+                strChk = intSum == 10 ? "X" : intSum.ToString();
                 if (strISBN.Substring(9, 1) == strChk)
                     return true;
             }

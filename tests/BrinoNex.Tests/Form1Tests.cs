@@ -13,6 +13,7 @@ namespace BrinoNex.Tests
 	{
 		static readonly Color Rot = Color.FromArgb(255, 128, 0, 0);
 		static readonly Color Gruen = Color.FromArgb(255, 98, 124, 54);
+		static readonly Color Grau = Color.FromArgb(255, 100, 100, 100);
 
 		string[] Items(ListBox l)
 		{
@@ -173,6 +174,9 @@ namespace BrinoNex.Tests
 			isbn.Text = "9783161484101";
 			Raise(isbn.edit, "OnKeyUp", new KeyEventArgs(Keys.D1));
 			Assert.Equal(Rot, Shadow(isbn));
+			isbn.Text = "0-8044-2957-X";
+			Raise(isbn.edit, "OnKeyUp", new KeyEventArgs(Keys.X));
+			Assert.Equal(Gruen, Shadow(isbn));
 
 			DBText datum = Get<DBText>("EDatum");
 			datum.Text = "31.02.2020";
@@ -181,6 +185,21 @@ namespace BrinoNex.Tests
 			datum.Text = "29.02.2020";
 			Raise(datum.edit, "OnKeyUp", new KeyEventArgs(Keys.D0));
 			Assert.Equal(Gruen, Shadow(datum));
+
+			// entering and leaving a field unchanged keeps its shadow neutral, a change marks it
+			DBText autor = Get<DBText>("Autor");
+			Raise(autor.edit, "OnGotFocus", EventArgs.Empty);
+			Raise(autor.edit, "OnLostFocus", EventArgs.Empty);
+			Assert.Equal(Grau, Shadow(autor));
+			Raise(autor.edit, "OnGotFocus", EventArgs.Empty);
+			autor.edit.Text = "Bert Buch";
+			Raise(autor.edit, "OnLostFocus", EventArgs.Empty);
+			Assert.Equal(Gruen, Shadow(autor));
+			DBCombo status = Get<DBCombo>("Status");
+			var box = (ComboBox)typeof(DBCombo).GetField("edit", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(status);
+			Raise(box, "OnGotFocus", EventArgs.Empty);
+			Raise(box, "OnLostFocus", EventArgs.Empty);
+			Assert.Equal(Grau, Shadow(status));
 		}
 
 		[Fact]
