@@ -256,6 +256,7 @@ namespace BrinoNex
                         img_scale = ResizeImage(img, imgWidth);
                         ImageConverter imgConvByte4SCale = new ImageConverter();
                         data = (byte[])imgConvByte4SCale.ConvertTo(img_scale, typeof(byte[]));
+                        img_scale.Dispose();
                         decrease = decrease + 2;
                     } while (data.Length > MaxBytePic);
                 }
@@ -264,6 +265,7 @@ namespace BrinoNex
                     img_scale = ResizeImage(img, imgWidth);
                     ImageConverter imgConvByte4SCale2 = new ImageConverter();
                     data = (byte[])imgConvByte4SCale2.ConvertTo(img_scale, typeof(byte[]));
+                    img_scale.Dispose();
                 }
             }
             else
@@ -291,8 +293,9 @@ namespace BrinoNex
             // are truncated to int when the bitmap is created.
             double dblHeight = dblScaleAmount * srcImg.Height;
 
-            // Create resulting bitmap
-            Bitmap bmp = new Bitmap((int)dblWidth, (int)dblHeight, srcImg.PixelFormat);
+            // Create resulting bitmap; a palette format (GIF) takes 32 bit colour, since Graphics
+            // cannot draw on an indexed bitmap
+            Bitmap bmp = new Bitmap((int)dblWidth, (int)dblHeight, (srcImg.PixelFormat & PixelFormat.Indexed) != 0 ? PixelFormat.Format32bppArgb : srcImg.PixelFormat);
 
             // Create graphic object and draw resulting image from source
             using (System.Drawing.Graphics g = System.Drawing.Graphics.FromImage(bmp))
@@ -352,9 +355,9 @@ namespace BrinoNex
             if (dlg.ShowDialog(this) == DialogResult.OK)
             {
                 String filname = dlg.FileName;
-                // The stream stays open because an Image built by FromStream needs its stream for
-                // as long as the image is used.
-                FileStream fst = new FileStream(filname, FileMode.Open, FileAccess.Read);
+                // The image gets a stream of its own in memory, because an Image built by FromStream
+                // needs its stream for as long as the image is used; the file is not kept open.
+                MemoryStream fst = new MemoryStream(File.ReadAllBytes(filname));
                 dbPic1.Image = Image.FromStream(fst);
             }
         }
@@ -838,6 +841,8 @@ namespace BrinoNex
             BrinoNexDataSet.DataTable4DataTable getSum;
             BrinoNexDataSet.DataTable41DataTable count;
 
+            if (Bestellung.SelectedIndex == -1)
+                return;
             Bestell_Nr = int.Parse(Bestellung.SelectedValue.ToString());
 
 

@@ -1839,23 +1839,24 @@ namespace BrinoNex
 			dialog.ShowDialog();
 			if (dialog.FileName != "")
 			{
-				Stream stream = dialog.OpenFile();
-				switch (dialog.FilterIndex)
+				using (Stream stream = dialog.OpenFile())
 				{
-					case 1:
-						dbPic1.Image.Save(stream, ImageFormat.Png);
-						break;
-					case 2:
-						dbPic1.Image.Save(stream, ImageFormat.Jpeg);
-						break;
-					case 3:
-						dbPic1.Image.Save(stream, ImageFormat.Bmp);
-						break;
-					case 4:
-						dbPic1.Image.Save(stream, ImageFormat.Gif);
-						break;
+					switch (dialog.FilterIndex)
+					{
+						case 1:
+							dbPic1.Image.Save(stream, ImageFormat.Png);
+							break;
+						case 2:
+							dbPic1.Image.Save(stream, ImageFormat.Jpeg);
+							break;
+						case 3:
+							dbPic1.Image.Save(stream, ImageFormat.Bmp);
+							break;
+						case 4:
+							dbPic1.Image.Save(stream, ImageFormat.Gif);
+							break;
+					}
 				}
-				stream.Close();
 			}
 		}
 
@@ -1921,7 +1922,7 @@ namespace BrinoNex
 					neuerKnoten.Text = knotenText;
 					treeView1.Nodes.Add(neuerKnoten);
 					knotenIndex++;
-					elternKnoten = treeView1.SelectedNode ?? treeView1.Nodes[knotenIndex];
+					elternKnoten = treeView1.Nodes[knotenIndex];
 					kindKnoten = elternKnoten.Nodes.Add(zeile);
 					kindKnoten.Tag = info;
 					kindKnoten.ForeColor = Color.Khaki;
@@ -2208,8 +2209,9 @@ namespace BrinoNex
 			{
 				lieferant.ShowDialog(this);
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
 			}
 		}
 

@@ -277,7 +277,10 @@ namespace BrinoNex
 			if (key == null)
 				return false;
 			else
+			{
+				key.Close();
 				return true;
+			}
 		}
 		
 		private int GetODBCpos(string value)
@@ -416,7 +419,7 @@ namespace BrinoNex
 				try
 				{
 					// The checked option decides which of the three queries lists the volumes. Any
-					// failure in this block is swallowed and leaves ListBox2 as it was.
+					// failure in this block is shown and leaves ListBox2 as it was.
 					if (Ausw_ON.Checked)
 						tbl = dataTable1TableAdapter1.GetData3(ListBox1.Text);
 					else if (Ausw_AN.Checked)
@@ -444,16 +447,19 @@ namespace BrinoNex
 						ObjSetEnabled(false);
 					}
 				}
-				catch
+				catch (Exception ex)
 				{
+					MessageBox.Show(ex.Message);
 				}
 			}
 			else
 			{
 				// keine Serie
+				ListBox2.DataSource = null;
 				ListBox2.Items.Clear();
 				Clear4Screen(0, 0);
 				ObjSetEnabled(false);
+				return;
 			}
 			id = int.Parse(ListBox1.SelectedValue.ToString());
 			SerienCombo.ItemPos(id);
@@ -952,8 +958,9 @@ namespace BrinoNex
 					}
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
             }
 		}
 
@@ -1065,11 +1072,12 @@ namespace BrinoNex
 					}
 				}
 			}
-			catch (Exception)
+			catch (Exception ex)
 			{
+				MessageBox.Show(ex.Message);
             }
 			// ifirstband holds the series of the last row shown. It stays 0 when no volume row was
-			// read, including after a swallowed exception.
+			// read, including after an exception.
 			tblSerie = serienTableAdapter1.GetData(ifirstband);
 			foreach (BrinoNexDataSet.serienRow dr in tblSerie.Rows)
 			{

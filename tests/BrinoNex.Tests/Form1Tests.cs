@@ -60,6 +60,9 @@ namespace BrinoNex.Tests
 			Get<RadioButton>("Ausw_AN").Checked = true;
 			Click("Button1");
 			Assert.Equal(new[] { "Das Ende", "Der Anfang", "Die Mitte" }, Items(Get<ListBox>("ListBox2")));
+			Get<ListBox>("ListBox1").SelectedIndex = -1;
+			Assert.Empty(Items(Get<ListBox>("ListBox2")));
+			ChooseSeries("Al%");
 
 			ChooseVolume("Die Mitte");
 			Assert.Equal("2", Get<DBText>("Nummer").Text);
@@ -146,6 +149,13 @@ namespace BrinoNex.Tests
 			Get<DBPic>("dbPic1").Image = new Bitmap(400, 600);
 			typeof(Form1).GetField("NoScalePic", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(F, 1);
 			Assert.Equal(400, SavedCoverWidth());
+
+			// a palette picture (GIF) is scaled too
+			string gif = Path.ChangeExtension(png, ".gif");
+			new Bitmap(400, 600).Save(gif, System.Drawing.Imaging.ImageFormat.Gif);
+			Get<DBPic>("dbPic1").Image = Image.FromFile(gif);
+			typeof(Form1).GetField("NoScalePic", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).SetValue(F, 0);
+			Assert.Equal(160, SavedCoverWidth());
 
 			ChooseVolume("Die Mitte");
 			Click("button4");
@@ -304,6 +314,7 @@ namespace BrinoNex.Tests
 			Assert.Equal(1, Db.Int("SELECT COUNT(*) FROM band WHERE ID = 3 AND dealer = 1 AND status = 1"));
 			Click("button14");
 			Assert.Equal(0, Db.Int("SELECT COUNT(*) FROM bestellungen WHERE ID = 2"));
+			Get<ListBox>("Bestellung").SelectedIndex = -1;
 		}
 
 		[Fact]
