@@ -841,20 +841,18 @@ namespace BrinoNex
             BrinoNexDataSet.DataTable4DataTable getSum;
             BrinoNexDataSet.DataTable41DataTable count;
 
-            if (Bestellung.SelectedIndex == -1)
-                return;
-            Bestell_Nr = int.Parse(Bestellung.SelectedValue.ToString());
-
-
-            bestelldt = bestellungenTableAdapter.GetDataByID(Bestell_Nr);
-            tmpDataRow = bestelldt.Rows[0];
-
-            Lieferant_txt_Tab5.Text = tmpDataRow["LieferantName"].ToString();
-            Datum_txt_Tab5.Text = tmpDataRow["erstellung"].ToString();
-            Bemerkung_txt_Tab5.Text = tmpDataRow["bmerkung"].ToString();
-
             if (!(Bestellung.SelectedIndex == -1))
             {
+                Bestell_Nr = int.Parse(Bestellung.SelectedValue.ToString());
+
+
+                bestelldt = bestellungenTableAdapter.GetDataByID(Bestell_Nr);
+                tmpDataRow = bestelldt.Rows[0];
+
+                Lieferant_txt_Tab5.Text = tmpDataRow["LieferantName"].ToString();
+                Datum_txt_Tab5.Text = tmpDataRow["erstellung"].ToString();
+                Bemerkung_txt_Tab5.Text = tmpDataRow["bmerkung"].ToString();
+
                 try
                 {
                     dataTable21TableAdapter1.ClearBeforeFill = true;
