@@ -30,7 +30,7 @@ namespace BrinoNex
             string tmpString;
             int number = -1; // Wert überschreiben!!
             DataRow tmpDataRow = null;
-            System.Globalization.CultureInfo iferi = System.Globalization.CultureInfo.CreateSpecificCulture("de-DE");
+            System.Globalization.CultureInfo deCulture = System.Globalization.CultureInfo.CreateSpecificCulture("de-DE");
             // button6 and button8 set "-1" here to mark a new entry; any other non-numeric text
             // makes int.Parse throw before the info window opens.
             number = int.Parse(textBox13.Text);
@@ -111,7 +111,7 @@ namespace BrinoNex
                 DateTime dt;
                 // With de-DE, "d" is the German short date pattern, so the text must look like
                 // 05.03.2021 or ParseExact throws.
-                dt = System.DateTime.ParseExact(EDatum.Text, "d", iferi);
+                dt = System.DateTime.ParseExact(EDatum.Text, "d", deCulture);
                 tmpDataRow["jahr"] = dt;
 
                 Quelle = Sprache;
@@ -507,14 +507,14 @@ namespace BrinoNex
             Info.Show();
             Info.Refresh();
 
-            System.Globalization.CultureInfo iferi = System.Globalization.CultureInfo.CreateSpecificCulture("de-DE");
+            System.Globalization.CultureInfo deCulture = System.Globalization.CultureInfo.CreateSpecificCulture("de-DE");
 
             // The defaults 1.1.1900 to 1.1.2999 make the date filter match every volume when
             // FrageDatum is unchecked.
             string tmpdate = "1.1.1900";
-            vondate = System.DateTime.ParseExact(tmpdate.ToString(), "d.M.yyyy", iferi);
+            vondate = System.DateTime.ParseExact(tmpdate.ToString(), "d.M.yyyy", deCulture);
             tmpdate = "1.1.2999";
-            bisdate = System.DateTime.ParseExact(tmpdate.ToString(), "d.M.yyyy", iferi);
+            bisdate = System.DateTime.ParseExact(tmpdate.ToString(), "d.M.yyyy", deCulture);
 
 
             if (!(FrageStatus.Checked))
@@ -535,8 +535,8 @@ namespace BrinoNex
                 // that parsed before the failure is kept, and the to-date stays at 1.1.2999.
                 if (FrageDatum.Checked)
                 {
-                    vondate = System.DateTime.ParseExact(Datvon.Text.ToString(), "d.M.yyyy", iferi);
-                    bisdate = System.DateTime.ParseExact(Datbis.Text.ToString(), "d.M.yyyy", iferi);
+                    vondate = System.DateTime.ParseExact(Datvon.Text.ToString(), "d.M.yyyy", deCulture);
+                    bisdate = System.DateTime.ParseExact(Datbis.Text.ToString(), "d.M.yyyy", deCulture);
                 }
             }
             catch (Exception)

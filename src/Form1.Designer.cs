@@ -1813,7 +1813,7 @@ namespace BrinoNex
 			}
 		}
 
-		private void ISBN_EDatum_KeyUp(object sender, KeyEventArgs e)
+		private void EDatum_edit_KeyUp(object sender, KeyEventArgs e)
 		{
 			string datum = EDatum.Text.ToString();
 			try

@@ -74,7 +74,7 @@ namespace BrinoNex
 			SQLWait.Refresh();
 			SetFocusColors(this);
 			ISBN.edit.KeyUp += ISBN_edit_KeyUp;
-			EDatum.edit.KeyUp += ISBN_EDatum_KeyUp;
+			EDatum.edit.KeyUp += EDatum_edit_KeyUp;
 			Autor.AutoCompleteCustomSource.AddRange(GetAutoren());
 			SerieAuswahl_ListFill(-1);
 			SqlAbfragen_ListFill();
@@ -876,16 +876,16 @@ namespace BrinoNex
 			button8.Enabled = val;
 			button9.Enabled = val;
 		}
-		//publ isch: Insert Daten aus Web to Screen
+		// Insert Daten aus Web to Screen
 
-        public void InsertDatenWeb(string Util, string Num, string IsN, string At, string Fmt, string dat, string verl, string gen, Image pic)
+        public void InsertDatenWeb(string untertitel, string nummer, string isbn, string autor, string format, string datum, string verlag, string genre, Image pic)
         {
-            Autor.Text = At;
-            Untertitel.Text = Util;
-            Nummer.Text = Num;
-            ISBN.Text = IsN;
-            FormatText.Text = Fmt;
-            EDatum.Text = dat;
+            Autor.Text = autor;
+            Untertitel.Text = untertitel;
+            Nummer.Text = nummer;
+            ISBN.Text = isbn;
+            FormatText.Text = format;
+            EDatum.Text = datum;
             dbPic1.Image = pic;
         }
 
