@@ -306,18 +306,15 @@ namespace BrinoNex
 		
 		private void taste_Click(object sender, System.EventArgs e)
 		{
-			DialogResult Dr;
 			int id;
-			int neu =-1;
  
 			try 
 			{
 				// Without a selection or an assigned Unterform, this throws and the dialog is not
 				// shown.
 				id=int.Parse(edit.SelectedValue.ToString());
-				UnterFormLocal.SetTextValue(edit.Text.ToString());
-				Dr=UnterFormLocal.ShowDialog(edit);
-				neu=UnterFormLocal.getID();
+				UnterFormLocal.SetTextValue(edit.Text);
+				UnterFormLocal.ShowDialog(edit);
 			}
 			catch (Exception) 
 			{ }

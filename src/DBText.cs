@@ -94,8 +94,7 @@ namespace BrinoNex
             int valueInteger;
 
             var svalue = row[va].ToString();
-            Type type2 = row[va].GetType();
-            typ = type2.FullName;
+            typ = row[va].GetType().FullName;
             if (Convert.IsDBNull(svalue))
             {
                 edit.Text = "";

@@ -179,7 +179,7 @@ namespace BrinoNex
                 // selected.
                 int SerieID = int.Parse(ListBox1.SelectedValue.ToString());
                 int Index = ListBox2.FindString(Untertitel.Text);
-                int Updated = this.bandTableAdapter1.Update(tmpDataRow);
+                this.bandTableAdapter1.Update(tmpDataRow);
                 ClearObjetShadow();
                 SerieAuswahl_ListFill(SerieID);
                 Serie_ListFill(SerieID);
@@ -370,7 +370,6 @@ namespace BrinoNex
         {
             int number;
             DataRow tmpDataRow = null;
-            int Updated;
 
             int SerieID = int.Parse(ListBox1.SelectedValue.ToString());
 
@@ -383,7 +382,7 @@ namespace BrinoNex
                 tmpDataRow.Delete();
                 this.Validate();
                 this.BrinoNexDataSet.EndInit();
-                Updated = this.bandTableAdapter1.Update(tblBand);
+                this.bandTableAdapter1.Update(tblBand);
                 this.BrinoNexDataSet.AcceptChanges();
                 SerieAuswahl_ListFill(SerieID);
                 Serie_ListFill(SerieID);
@@ -395,7 +394,7 @@ namespace BrinoNex
 
             System.IO.FileInfo fi;
             fi = new System.IO.FileInfo(System.Reflection.Assembly.GetEntryAssembly().Location);
-            return fi.DirectoryName.ToString();
+            return fi.DirectoryName;
         }
 
         private void Form1_Load(object sender, System.EventArgs e)
@@ -488,9 +487,6 @@ namespace BrinoNex
             string Autor;
             string Verlag;
 
-            byte[] data1 = new byte[0];
-            byte[] data2 = new byte[0];
-
             Untertitel = Untertitel_txt.Text;
             Serie = Serie_txt.Text;
             Autor = Autor_txt.Text;
@@ -511,10 +507,8 @@ namespace BrinoNex
 
             // The defaults 1.1.1900 to 1.1.2999 make the date filter match every volume when
             // FrageDatum is unchecked.
-            string tmpdate = "1.1.1900";
-            vondate = System.DateTime.ParseExact(tmpdate.ToString(), "d.M.yyyy", deCulture);
-            tmpdate = "1.1.2999";
-            bisdate = System.DateTime.ParseExact(tmpdate.ToString(), "d.M.yyyy", deCulture);
+            vondate = System.DateTime.ParseExact("1.1.1900", "d.M.yyyy", deCulture);
+            bisdate = System.DateTime.ParseExact("1.1.2999", "d.M.yyyy", deCulture);
 
 
             if (!(FrageStatus.Checked))
@@ -528,27 +522,20 @@ namespace BrinoNex
             }
 
 
-            BrinoNexDataSet.statusDataTable tmpdt3;
             try
             {
                 // On a parse error the message is shown and the search still runs. A from-date
                 // that parsed before the failure is kept, and the to-date stays at 1.1.2999.
                 if (FrageDatum.Checked)
                 {
-                    vondate = System.DateTime.ParseExact(Datvon.Text.ToString(), "d.M.yyyy", deCulture);
-                    bisdate = System.DateTime.ParseExact(Datbis.Text.ToString(), "d.M.yyyy", deCulture);
+                    vondate = System.DateTime.ParseExact(Datvon.Text, "d.M.yyyy", deCulture);
+                    bisdate = System.DateTime.ParseExact(Datbis.Text, "d.M.yyyy", deCulture);
                 }
             }
             catch (Exception)
             {
                 MessageBox.Show("Eine DatumsEingabe bitte TT.MM.YYYY eingeben");
             }
-
-            string Kategorie = "%";
-            string Zustand = "%";
-            string Sprache = "%";
-            string Genre = "%";
-            string Format = "%";
 
             dataTable2TableAdapter.ClearBeforeFill = true;
 
@@ -571,8 +558,6 @@ namespace BrinoNex
 
             Info.Close();
 
-            tmpdt3 = statusTableAdapter1.GetData();
-
             // weiteres
             serien11TableAdapter.ClearBeforeFill = true;
             dataTable3TableAdapter.ClearBeforeFill = true;
@@ -591,9 +576,7 @@ namespace BrinoNex
         /// </summary>
         private void button12_Click(object sender, System.EventArgs e)
         {
-            DialogResult tmpRes;
             int Dealer = -1;
-            int Updated;
             int IDofBand = 0;
             DataRow tmpDataRow = null;
             FrmBestellungen Form1Bestellungen = new FrmBestellungen();
@@ -607,11 +590,11 @@ namespace BrinoNex
             }
             else
             {
-                IDofBand = int.Parse(dataRepeater2.CurrentItem.Controls["IDLabel"].Text.ToString());
+                IDofBand = int.Parse(dataRepeater2.CurrentItem.Controls["IDLabel"].Text);
                 tblBand = bandTableAdapter1.GetData(IDofBand);
                 try
                 {
-                    tmpRes = Form1Bestellungen.ShowDialog(this);
+                    Form1Bestellungen.ShowDialog(this);
                     Dealer = Form1Bestellungen.getOrderID();
                 }
                 catch (Exception)
@@ -626,7 +609,7 @@ namespace BrinoNex
                     tmpDataRow["status"] = 6;
                     tmpDataRow["dealer"] = Dealer;
 
-                    Updated = this.bandTableAdapter1.Update(tmpDataRow);
+                    this.bandTableAdapter1.Update(tmpDataRow);
                 }
             }
         }
@@ -649,8 +632,8 @@ namespace BrinoNex
             }
             else
             {
-                IDofBand = int.Parse(dataRepeater2.CurrentItem.Controls["IDLabel"].Text.ToString());
-                SerieIDofBand = int.Parse(dataRepeater2.CurrentItem.Controls["idLabelSerie"].Text.ToString());
+                IDofBand = int.Parse(dataRepeater2.CurrentItem.Controls["IDLabel"].Text);
+                SerieIDofBand = int.Parse(dataRepeater2.CurrentItem.Controls["idLabelSerie"].Text);
                 SetListBox(ListBox1, SerieIDofBand);
                 tblBand = bandTableAdapter1.GetData(IDofBand);
                 SelAllPanelOK();
@@ -747,10 +730,9 @@ namespace BrinoNex
         private void BestellungPage5_Click(object sender, System.EventArgs e)
         {
             FrmBestellungen Form1Bestellungen = new FrmBestellungen();
-            DialogResult tmpRes;
             try
             {
-                tmpRes = Form1Bestellungen.ShowDialog(this);
+                Form1Bestellungen.ShowDialog(this);
                 Bestellung_ListFill();
             }
             catch (Exception)
@@ -760,7 +742,7 @@ namespace BrinoNex
         }
 
         /// <summary>
-        /// Search on the order tab. Author and publisher are fixed to "%", and the three fill
+        /// Search on the order tab by subtitle, series and status only. The three fill
         /// variants follow SerienDealer_Tab5 just as in the main search.
         /// </summary>
         private void MakedataRepeaterOpen()
@@ -769,11 +751,6 @@ namespace BrinoNex
             string Serie;
             string Untertitel;
             string Status;
-            string Autor;
-            string Verlag;
-
-            byte[] data1 = new byte[0];
-            byte[] data2 = new byte[0];
 
             Untertitel = Untertitel_txt_Tab5.Text;
             Serie = Serie_txt_Tab5.Text;
@@ -787,8 +764,6 @@ namespace BrinoNex
             {
                 Status = "%";
             }
-            Autor = "%";
-            Verlag = "%";
 
             Info.Left = this.Left + this.Width / 2 - Info.Width / 2;
             Info.Top = this.Top + this.Height / 2 - Info.Height / 2;
@@ -833,8 +808,6 @@ namespace BrinoNex
         {
             float Summe;
             int Bestell_Nr;
-            int Lieferant;
-            int Anzahl;
             DataRow tmpDataRow = null;
 
             BrinoNexDataSet.bestellungenDataTable bestelldt;
@@ -900,8 +873,8 @@ namespace BrinoNex
             else
             {
 
-                IDofBand = int.Parse(dataRepeaterOpen.CurrentItem.Controls["IDLabelOpen"].Text.ToString());
-                SerieIDofBand = int.Parse(dataRepeaterOpen.CurrentItem.Controls["idLabelSerieOpen"].Text.ToString());
+                IDofBand = int.Parse(dataRepeaterOpen.CurrentItem.Controls["IDLabelOpen"].Text);
+                SerieIDofBand = int.Parse(dataRepeaterOpen.CurrentItem.Controls["idLabelSerieOpen"].Text);
                 SetListBox(ListBox1, SerieIDofBand);
                 tblBand = bandTableAdapter1.GetData(IDofBand);
                 SelAllPanelOK();
@@ -927,8 +900,8 @@ namespace BrinoNex
             else
             {
 
-                IDofBand = int.Parse(dataRepeaterBestellung.CurrentItem.Controls["IDLabelBestellung"].Text.ToString());
-                SerieIDofBand = int.Parse(dataRepeaterBestellung.CurrentItem.Controls["idLabelSerieBestellung"].Text.ToString());
+                IDofBand = int.Parse(dataRepeaterBestellung.CurrentItem.Controls["IDLabelBestellung"].Text);
+                SerieIDofBand = int.Parse(dataRepeaterBestellung.CurrentItem.Controls["idLabelSerieBestellung"].Text);
                 SetListBox(ListBox1, SerieIDofBand);
                 tblBand = bandTableAdapter1.GetData(IDofBand);
                 SelAllPanelOK();
@@ -948,7 +921,6 @@ namespace BrinoNex
         private void Set2Bestellung_Click(object sender, System.EventArgs e)
         {
             int Bestell_Nr = -1;
-            int Updated;
             int IDofBand = 0;
 
             DataRow tmpDataRow = null;
@@ -964,7 +936,7 @@ namespace BrinoNex
             else
             {
 
-                IDofBand = int.Parse(dataRepeaterOpen.CurrentItem.Controls["IDLabelOpen"].Text.ToString());
+                IDofBand = int.Parse(dataRepeaterOpen.CurrentItem.Controls["IDLabelOpen"].Text);
                 tblBand = bandTableAdapter1.GetData(IDofBand);
                 if (Bestell_Nr > 1)
                 {
@@ -973,7 +945,7 @@ namespace BrinoNex
                     tmpDataRow["status"] = 6;
                     tmpDataRow["dealer"] = Bestell_Nr;
 
-                    Updated = this.bandTableAdapter1.Update(tmpDataRow);
+                    this.bandTableAdapter1.Update(tmpDataRow);
                 }
                 MakedataRepeaterOpen();
                 MakedataRepeaterBestellung();
@@ -987,7 +959,6 @@ namespace BrinoNex
         private void Clear4Bestellung_Click(object sender, System.EventArgs e)
         {
             int Bestell_Nr = -1;
-            int Updated;
             int IDofBand = 0;
 
             DataRow tmpDataRow = null;
@@ -1001,7 +972,7 @@ namespace BrinoNex
 
                 if (dataRepeaterBestellung.CurrentItem.Controls["nameTextBoxBestellung"].Text != null)
                 {
-                    IDofBand = int.Parse(dataRepeaterBestellung.CurrentItem.Controls["IDLabelBestellung"].Text.ToString());
+                    IDofBand = int.Parse(dataRepeaterBestellung.CurrentItem.Controls["IDLabelBestellung"].Text);
                     tblBand = bandTableAdapter1.GetData(IDofBand);
                     if (Bestell_Nr > 0)
                     {
@@ -1010,7 +981,7 @@ namespace BrinoNex
                         tmpDataRow["status"] = 2;
                         tmpDataRow["dealer"] = Bestell_Nr;
 
-                        Updated = this.bandTableAdapter1.Update(tmpDataRow);
+                        this.bandTableAdapter1.Update(tmpDataRow);
                     }
                 }
                 MakedataRepeaterBestellung();
@@ -1023,18 +994,17 @@ namespace BrinoNex
 
         /// <summary>
         /// Deletes the selected order only when its number is above 1 and its repeater, drawn again
-        /// from the database, lists no volumes. ItemCount is turned into liefer via a string round trip.
+        /// from the database, lists no volumes. liefer is its ItemCount.
         /// </summary>
         private void button14_Click(object sender, System.EventArgs e)
         {
             int number;
             BrinoNexDataSet.bestellungenDataTable tmpbestelldt;
             DataRow tmpDataRow = null;
-            int Updated;
             int liefer = 1;
 
             MakedataRepeaterBestellung();
-            liefer = int.Parse(dataRepeaterBestellung.ItemCount.ToString());
+            liefer = dataRepeaterBestellung.ItemCount;
 
             number = int.Parse(Bestellung.SelectedValue.ToString());
             if (number > 1 && !(liefer > 0))
@@ -1044,7 +1014,7 @@ namespace BrinoNex
                 tmpDataRow.Delete();
                 this.Validate();
                 this.BrinoNexDataSet.EndInit();
-                Updated = bestellungenTableAdapter.Update(tmpbestelldt);
+                bestellungenTableAdapter.Update(tmpbestelldt);
                 this.BrinoNexDataSet.AcceptChanges();
                 Bestellung_ListFill();
                 MakedataRepeaterBestellung();
@@ -1060,7 +1030,6 @@ namespace BrinoNex
         {
             //Bestell_Nr ist bei Bestand immer "1"
             int Bestell_Nr = -1;
-            int Updated;
             int IDofBand = 0;
 
             DataRow tmpDataRow = null;
@@ -1074,7 +1043,7 @@ namespace BrinoNex
 
                 if (dataRepeaterBestellung.CurrentItem.Controls["nameTextBoxBestellung"].Text != null)
                 {
-                    IDofBand = int.Parse(dataRepeaterBestellung.CurrentItem.Controls["IDLabelBestellung"].Text.ToString());
+                    IDofBand = int.Parse(dataRepeaterBestellung.CurrentItem.Controls["IDLabelBestellung"].Text);
                     tblBand = bandTableAdapter1.GetData(IDofBand);
                     if (Bestell_Nr > 0)
                     {
@@ -1083,7 +1052,7 @@ namespace BrinoNex
                         tmpDataRow["status"] = 1;
                         tmpDataRow["dealer"] = Bestell_Nr;
 
-                        Updated = this.bandTableAdapter1.Update(tmpDataRow);
+                        this.bandTableAdapter1.Update(tmpDataRow);
                     }
                 }
                 MakedataRepeaterBestellung();
@@ -1197,9 +1166,7 @@ namespace BrinoNex
         {
             string MySql;
             long count;
-            bool tmp_bool;
             int row;
-            tmp_bool = false;
             MySql = @"SELECT DISTINCT autor FROM band";
             string[] ergvalue;
 

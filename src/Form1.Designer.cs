@@ -1764,7 +1764,7 @@ namespace BrinoNex
 
 		private void TerminalIn_TextChanged(object sender, EventArgs e)
 		{
-			panel7.BackColor = Color.FromArgb(255, 100, 100, 100);
+			panel7.BackColor = csok;
 		}
 
 		private void sQLAbfragenToolStripMenuItem_Click(object sender, EventArgs e)
@@ -1791,7 +1791,7 @@ namespace BrinoNex
 
 		private void Label5_DoubleClick(object sender, EventArgs e)
 		{
-			if (!meISBNCheck.CheckISBN(ISBN.Text.ToString()))
+			if (!meISBNCheck.CheckISBN(ISBN.Text))
 			{
 				ISBN.Schatten4Error();
 			}
@@ -1803,7 +1803,7 @@ namespace BrinoNex
 
 		private void ISBN_edit_KeyUp(object sender, KeyEventArgs e)
 		{
-			if (meISBNCheck.CheckISBN(ISBN.Text.ToString()))
+			if (meISBNCheck.CheckISBN(ISBN.Text))
 			{
 				ISBN.Schatten4Edit();
 			}
@@ -1815,7 +1815,7 @@ namespace BrinoNex
 
 		private void EDatum_edit_KeyUp(object sender, KeyEventArgs e)
 		{
-			string datum = EDatum.Text.ToString();
+			string datum = EDatum.Text;
 			try
 			{
 				DateTime.ParseExact(datum, "dd/MM/yyyy", null);
@@ -2196,7 +2196,7 @@ namespace BrinoNex
 			WebCraler crawler = new WebCraler(this);
 			crawler.Left = this.Left + this.Width / 2 - crawler.Width / 2;
 			crawler.Top = this.Top + this.Height / 2 - crawler.Height / 2;
-			crawler.ISBNtxt = ISBN.Text.ToString();
+			crawler.ISBNtxt = ISBN.Text;
 			crawler.TopMost = true;
 			crawler.Show();
 			crawler.Refresh();

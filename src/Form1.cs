@@ -128,10 +128,8 @@ namespace BrinoNex
 			string bez = "Anzahl von Bänden .............: ";
 			string dp = "";
 			string Wert = "";
-			string WertShow;
 			int anzSerie = 0;
 			int anzBaende = 0;
-			int anzODBC = 0;
 			// dest is a fixed-width template, and the status loops below overlay each name onto
 			// it.
 			char[] dest = bez.ToCharArray();
@@ -150,7 +148,6 @@ namespace BrinoNex
 				// twice keeps its last value.
 				dp = dr["bez"].ToString();
 				Wert = dr["val"].ToString();
-				WertShow = dr["val"].ToString();
 				if (string.Equals(dp, "name"))
                     Benutzer_Name = Wert;
 				if (string.Equals(dp, "strasse"))
@@ -162,7 +159,7 @@ namespace BrinoNex
 				if (string.Equals(dp, "email"))
 					Benutzer_Email = Wert;
 			}
-			anzODBC = ODBCList();
+			ODBCList();
 			pos = GetODBCpos("DATABASE");
 			// GetODBCpos gives -1 for a name the DSN does not have, so that line is left out.
 			if (!(pos < 0))
@@ -225,7 +222,7 @@ namespace BrinoNex
 			InfoBox.Items.Add("Anzahl von Bände...............: " + anzBaende.ToString());
 			InfoBox.Items.Add("Anzahl von Serien..............: " + anzSerie.ToString());
 			InfoBox.Items.Add("  ");
-			anzODBC = ODBCList();
+			ODBCList();
 			string vorlage = new string(dest);
 			foreach (BrinoNexDataSet.statusRow dr in bands.Rows)
 			{
@@ -290,7 +287,7 @@ namespace BrinoNex
 			
 			// Slots 0 to 19 are scanned. The first slot with a null name ends the search, because
 			// ODBCList fills slots from 0 without gaps. Returns -1 when the name is not found.
-			for (did = 0; did <= 19; did++)
+			for (did = 0; did < ODBCString.Length; did++)
 			{
 				if (ODBCString[did].bez != null)
 				{
@@ -469,7 +466,7 @@ namespace BrinoNex
 			{
 				AnzBaende.SetDBText(dr, "anzahl");
 				Von.Text = AnzBaende.Text;
-                SerienOrder_txt.Text = dr.SerienLieferant.ToString();
+                SerienOrder_txt.Text = dr.SerienLieferant;
             }
         }
 		
@@ -689,7 +686,7 @@ namespace BrinoNex
 			Bestellung.BeginUpdate();
 			Bestellung.DisplayMember = "name";
 			Bestellung.ValueMember = "ID";
-            Bestellung.DataSource = (BrinoNexDataSet.bestellungenDataTable)tbl;
+            Bestellung.DataSource = tbl;
 			Bestellung.EndUpdate();
 		}
 		
@@ -714,8 +711,8 @@ namespace BrinoNex
 			SerienPerOrder.Items.Clear();
 			foreach (BrinoNexDataSet.serien11Row dr in s11tbl.Rows)
 			{
-				name = dr.serie.ToString() + " - ";
-				name += dr.lieferant.ToString();
+				name = dr.serie + " - ";
+				name += dr.lieferant;
 				SerienPerOrder.Items.Add(name);
 			}
         }
@@ -894,8 +891,6 @@ namespace BrinoNex
 		public void MakeDate2ScreenTab3(int idband, int idserie)
 		{
 			int ifirstband = 0;
-			byte[] ba = new byte[0];
-			byte[] bCover = new byte[0];
 
 			dbPic1.Image = null;
 			try
@@ -921,9 +916,6 @@ namespace BrinoNex
 		private void MakeDate2ScreenTab6(int idband, int idserie)
 		{
 
-			int ifirstband = 0;
-			byte[] ba = new byte[0];
-            byte[] bCover = new byte[0];
 
             dbPic1_Tab6.Image = null;
 			try
@@ -939,7 +931,7 @@ namespace BrinoNex
 						{
 							// aktivrow2 ends up as the last row of tblBand.
 							aktivrow2 = dr;
-							DealerName.Text = dr.lieferant.ToString();
+							DealerName.Text = dr.lieferant;
 							dbPic1_Tab6.SetDBPic(dr, "pic");
 							ISBN_Tab6.SetDBText(dr, "ISBN");
 							Autor_Tab6.SetDBText(dr, "autor");
@@ -971,8 +963,6 @@ namespace BrinoNex
 		{
 
 			int ifirstband = 0;
-			byte[] ba = new byte[0];
-            byte[] bCover = new byte[0];
 
             dbPic1.Image = null;
 			Cancel4Order.Checked = false;
@@ -1011,7 +1001,7 @@ namespace BrinoNex
 							aktivrow2 = dr;
 							Untertitel.SetDBText(aktivrow2, "untertitel");
 							Nummer.Text = dr.bandnummer.ToString();
-                            DealerName.Text = dr.lieferant.ToString();
+                            DealerName.Text = dr.lieferant;
                             ifirstband = (dr.titel);
 							ISBN.SetDBText(dr, "ISBN");
 							ArtikelNum.SetDBText(dr, "artikelnum");

@@ -49,10 +49,8 @@ namespace BrinoNex
             }
         }
 
-        private bool ISBN10(string value)
+        private bool ISBN10(string strISBN)
         {
-            string strISBN;
-            strISBN = value;
             string strChk = "";
             string strChr;
             int intSum = 0;
@@ -75,10 +73,8 @@ namespace BrinoNex
             return false;
         }
 
-        private bool ISBN13(string value)
+        private bool ISBN13(string strISBN)
         {
-            string strISBN;
-            strISBN = value;
             string strChk = "";
             string strChr;
             int intSum = 0;

@@ -18,7 +18,7 @@ namespace BrinoNex
 
 
             if (ei.bEingabeButton)
-                val = ei.SQL_Input.Text.ToString();
+                val = ei.SQL_Input.Text;
             else
                 val = "";
         }
