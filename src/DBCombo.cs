@@ -307,6 +307,7 @@ namespace BrinoNex
 		private void taste_Click(object sender, System.EventArgs e)
 		{
 			int id;
+			int neu =-1;
  
 			try 
 			{
@@ -315,6 +316,7 @@ namespace BrinoNex
 				id=int.Parse(edit.SelectedValue.ToString());
 				UnterFormLocal.SetTextValue(edit.Text);
 				UnterFormLocal.ShowDialog(edit);
+				neu=UnterFormLocal.getID();
 			}
 			catch (Exception) 
 			{ }
